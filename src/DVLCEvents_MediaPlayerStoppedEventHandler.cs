@@ -1,0 +1,7 @@
+namespace AXVLC {
+    using System.Runtime.InteropServices;
+    
+    
+    [ComVisible(false)]
+    public delegate void DVLCEvents_MediaPlayerStoppedEventHandler();
+}
