@@ -2,6 +2,7 @@ namespace AXVLC
 {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using stdole;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FOleAutomation | TypeLibTypeFlags.FDispatchable), Guid("8D076AD6-9B6F-4150-A0FD-5D7E8C8CB02C")]
     public interface IVLCMarquee
@@ -241,6 +242,38 @@ namespace AXVLC
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6002000b)]
         public virtual extern string getVersionInfo();
+
+        public virtual extern event DVLCEvents_MediaPlayerNothingSpecialEventHandler MediaPlayerNothingSpecial;
+        public virtual extern event DVLCEvents_MediaPlayerOpeningEventHandler MediaPlayerOpening;
+        public virtual extern event DVLCEvents_MediaPlayerBufferingEventHandler MediaPlayerBuffering;
+        public virtual extern event DVLCEvents_MediaPlayerPlayingEventHandler MediaPlayerPlaying;
+        public virtual extern event DVLCEvents_MediaPlayerPausedEventHandler MediaPlayerPaused;
+        public virtual extern event DVLCEvents_MediaPlayerForwardEventHandler MediaPlayerForward;
+        public virtual extern event DVLCEvents_MediaPlayerBackwardEventHandler MediaPlayerBackward;
+        public virtual extern event DVLCEvents_MediaPlayerEncounteredErrorEventHandler MediaPlayerEncounteredError;
+        public virtual extern event DVLCEvents_MediaPlayerEndReachedEventHandler MediaPlayerEndReached;
+        public virtual extern event DVLCEvents_MediaPlayerStoppedEventHandler MediaPlayerStopped;
+        public virtual extern event DVLCEvents_MediaPlayerStopAsyncDoneEventHandler MediaPlayerStopAsyncDone;
+        public virtual extern event DVLCEvents_MediaPlayerTimeChangedEventHandler MediaPlayerTimeChanged;
+        public virtual extern event DVLCEvents_MediaPlayerPositionChangedEventHandler MediaPlayerPositionChanged;
+        public virtual extern event DVLCEvents_MediaPlayerSeekableChangedEventHandler MediaPlayerSeekableChanged;
+        public virtual extern event DVLCEvents_MediaPlayerPausableChangedEventHandler MediaPlayerPausableChanged;
+        public virtual extern event DVLCEvents_MediaPlayerMediaChangedEventHandler MediaPlayerMediaChanged;
+        public virtual extern event DVLCEvents_MediaPlayerTitleChangedEventHandler MediaPlayerTitleChanged;
+        public virtual extern event DVLCEvents_MediaPlayerLengthChangedEventHandler MediaPlayerLengthChanged;
+        public virtual extern event DVLCEvents_MediaPlayerChapterChangedEventHandler MediaPlayerChapterChanged;
+        public virtual extern event DVLCEvents_MediaPlayerVoutEventHandler MediaPlayerVout;
+        public virtual extern event DVLCEvents_MediaPlayerMutedEventHandler MediaPlayerMuted;
+        public virtual extern event DVLCEvents_MediaPlayerUnmutedEventHandler MediaPlayerUnmuted;
+        public virtual extern event DVLCEvents_MediaPlayerAudioVolumeEventHandler MediaPlayerAudioVolume;
+        public virtual extern event DVLCEvents_ClickEventHandler Click;
+        public virtual extern event DVLCEvents_DblClickEventHandler DblClick;
+        public virtual extern event DVLCEvents_KeyDownEventHandler KeyDown;
+        public virtual extern event DVLCEvents_KeyPressEventHandler KeyPress;
+        public virtual extern event DVLCEvents_KeyUpEventHandler KeyUp;
+        public virtual extern event DVLCEvents_MouseDownEventHandler MouseDown;
+        public virtual extern event DVLCEvents_MouseMoveEventHandler MouseMove;
+        public virtual extern event DVLCEvents_MouseUpEventHandler MouseUp;
     }
 
     public enum VLCPlaylistMode
