@@ -48,16 +48,16 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		private void Init()
 		{
-			IConnectionPoint tempConnectionPoint = null;
-			// These sixteen bytes form the interface identifier passed to FindConnectionPoint. It
-			// selects which outgoing interface of the container the helpers are connected to.
-			Guid tomGUID = new Guid(new byte[] { 0x2f, 7, 0x48, 0xdf, 0xf8, 0x5e, 0x4e, 0x43, 0x9b, 0x40, 0xe2, 0xf3, 0xae, 0x75, 0x9b, 0x5f });
+			IConnectionPoint tempConnectionPoint;
+			// DVLCEvents' interface identifier, passed to FindConnectionPoint, selects which
+			// outgoing interface of the container the helpers are connected to.
+			Guid eventsGuid = typeof(DVLCEvents).GUID;
 			// FindConnectionPoint from System.Runtime.InteropServices.ComTypes turns a failing
 			// HRESULT into an exception. In that case the list below is not created and
 			// m_ConnectionPoint stays null, and the calling add_ leaves through its finally block
 			// without advising anything.
-			this.m_ConnectionPointContainer.FindConnectionPoint(ref tomGUID, out tempConnectionPoint);
-			this.m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint;
+			this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsGuid, out tempConnectionPoint);
+			this.m_ConnectionPoint = tempConnectionPoint;
 			// The list is created together with the connection point so that both are reset as a
 			// pair. A remove_ that runs before any add_ sees a null list and does nothing.
 			this.m_aEventSinkHelpers = new ArrayList();
