@@ -89,7 +89,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 				// own advise cookie, and that is what lets remove_ disconnect exactly that
 				// handler.
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				// Advise registers the helper as a sink and returns the cookie the connection
 				// point uses to identify it. If Advise throws, the helper is neither stored nor
 				// added to the list.
@@ -121,7 +120,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerNothingSpecial(DVLCEvents_MediaPlayerNothingSpecialEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -173,10 +171,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 							}
 							// Moves to the next helper. When index reaches count without a match,
 							// the loop ends and nothing is changed.
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -202,7 +199,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerOpeningDelegate = (DVLCEvents_MediaPlayerOpeningEventHandler) Delegate.Combine(helper.m_MediaPlayerOpeningDelegate, value);
@@ -220,7 +216,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerOpening(DVLCEvents_MediaPlayerOpeningEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -246,10 +241,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -275,7 +269,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerBufferingDelegate = (DVLCEvents_MediaPlayerBufferingEventHandler) Delegate.Combine(helper.m_MediaPlayerBufferingDelegate, value);
@@ -293,7 +286,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerBuffering(DVLCEvents_MediaPlayerBufferingEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -319,10 +311,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -348,7 +339,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerPlayingDelegate = (DVLCEvents_MediaPlayerPlayingEventHandler) Delegate.Combine(helper.m_MediaPlayerPlayingDelegate, value);
@@ -366,7 +356,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerPlaying(DVLCEvents_MediaPlayerPlayingEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -392,10 +381,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -421,7 +409,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerPausedDelegate = (DVLCEvents_MediaPlayerPausedEventHandler) Delegate.Combine(helper.m_MediaPlayerPausedDelegate, value);
@@ -439,7 +426,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerPaused(DVLCEvents_MediaPlayerPausedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -465,10 +451,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -495,7 +480,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerForwardDelegate = (DVLCEvents_MediaPlayerForwardEventHandler) Delegate.Combine(helper.m_MediaPlayerForwardDelegate, value);
@@ -513,7 +497,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerForward(DVLCEvents_MediaPlayerForwardEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -539,10 +522,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -568,7 +550,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerBackwardDelegate = (DVLCEvents_MediaPlayerBackwardEventHandler) Delegate.Combine(helper.m_MediaPlayerBackwardDelegate, value);
@@ -586,7 +567,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerBackward(DVLCEvents_MediaPlayerBackwardEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -612,10 +592,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -641,7 +620,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerEncounteredErrorDelegate = (DVLCEvents_MediaPlayerEncounteredErrorEventHandler) Delegate.Combine(helper.m_MediaPlayerEncounteredErrorDelegate, value);
@@ -659,7 +637,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerEncounteredError(DVLCEvents_MediaPlayerEncounteredErrorEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -685,10 +662,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -714,7 +690,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerEndReachedDelegate = (DVLCEvents_MediaPlayerEndReachedEventHandler) Delegate.Combine(helper.m_MediaPlayerEndReachedDelegate, value);
@@ -731,7 +706,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerEndReached(DVLCEvents_MediaPlayerEndReachedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -757,10 +731,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -786,7 +759,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerStoppedDelegate = (DVLCEvents_MediaPlayerStoppedEventHandler) Delegate.Combine(helper.m_MediaPlayerStoppedDelegate, value);
@@ -804,7 +776,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerStopped(DVLCEvents_MediaPlayerStoppedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -830,10 +801,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -859,7 +829,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerStopAsyncDoneDelegate = (DVLCEvents_MediaPlayerStopAsyncDoneEventHandler) Delegate.Combine(helper.m_MediaPlayerStopAsyncDoneDelegate, value);
@@ -877,7 +846,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerStopAsyncDone(DVLCEvents_MediaPlayerStopAsyncDoneEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -903,10 +871,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -932,7 +899,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerTimeChangedDelegate = (DVLCEvents_MediaPlayerTimeChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerTimeChangedDelegate, value);
@@ -950,7 +916,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerTimeChanged(DVLCEvents_MediaPlayerTimeChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -976,10 +941,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1005,7 +969,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerPositionChangedDelegate = (DVLCEvents_MediaPlayerPositionChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerPositionChangedDelegate, value);
@@ -1024,7 +987,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerPositionChanged(DVLCEvents_MediaPlayerPositionChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1050,10 +1012,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1079,7 +1040,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerSeekableChangedDelegate = (DVLCEvents_MediaPlayerSeekableChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerSeekableChangedDelegate, value);
@@ -1097,7 +1057,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerSeekableChanged(DVLCEvents_MediaPlayerSeekableChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1123,10 +1082,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1152,7 +1110,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerPausableChangedDelegate = (DVLCEvents_MediaPlayerPausableChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerPausableChangedDelegate, value);
@@ -1170,7 +1127,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerPausableChanged(DVLCEvents_MediaPlayerPausableChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1196,10 +1152,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1225,7 +1180,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerMediaChangedDelegate = (DVLCEvents_MediaPlayerMediaChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerMediaChangedDelegate, value);
@@ -1243,7 +1197,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerMediaChanged(DVLCEvents_MediaPlayerMediaChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1269,10 +1222,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1298,7 +1250,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerTitleChangedDelegate = (DVLCEvents_MediaPlayerTitleChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerTitleChangedDelegate, value);
@@ -1316,7 +1267,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerTitleChanged(DVLCEvents_MediaPlayerTitleChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1342,10 +1292,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1371,7 +1320,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerLengthChangedDelegate = (DVLCEvents_MediaPlayerLengthChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerLengthChangedDelegate, value);
@@ -1389,7 +1337,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerLengthChanged(DVLCEvents_MediaPlayerLengthChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1415,10 +1362,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1444,7 +1390,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerChapterChangedDelegate = (DVLCEvents_MediaPlayerChapterChangedEventHandler) Delegate.Combine(helper.m_MediaPlayerChapterChangedDelegate, value);
@@ -1462,7 +1407,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerChapterChanged(DVLCEvents_MediaPlayerChapterChangedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1488,10 +1432,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1517,7 +1460,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerVoutDelegate = (DVLCEvents_MediaPlayerVoutEventHandler) Delegate.Combine(helper.m_MediaPlayerVoutDelegate, value);
@@ -1535,7 +1477,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerVout(DVLCEvents_MediaPlayerVoutEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1561,10 +1502,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1590,7 +1530,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerMutedDelegate = (DVLCEvents_MediaPlayerMutedEventHandler) Delegate.Combine(helper.m_MediaPlayerMutedDelegate, value);
@@ -1608,7 +1547,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerMuted(DVLCEvents_MediaPlayerMutedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1634,10 +1572,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1663,7 +1600,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerUnmutedDelegate = (DVLCEvents_MediaPlayerUnmutedEventHandler) Delegate.Combine(helper.m_MediaPlayerUnmutedDelegate, value);
@@ -1681,7 +1617,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerUnmuted(DVLCEvents_MediaPlayerUnmutedEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1707,10 +1642,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1736,7 +1670,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MediaPlayerAudioVolumeDelegate = (DVLCEvents_MediaPlayerAudioVolumeEventHandler) Delegate.Combine(helper.m_MediaPlayerAudioVolumeDelegate, value);
@@ -1755,7 +1688,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MediaPlayerAudioVolume(DVLCEvents_MediaPlayerAudioVolumeEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1781,10 +1713,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1810,7 +1741,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_ClickDelegate = (DVLCEvents_ClickEventHandler) Delegate.Combine(helper.m_ClickDelegate, value);
@@ -1828,7 +1758,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_Click(DVLCEvents_ClickEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1854,10 +1783,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1883,7 +1811,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_DblClickDelegate = (DVLCEvents_DblClickEventHandler) Delegate.Combine(helper.m_DblClickDelegate, value);
@@ -1901,7 +1828,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_DblClick(DVLCEvents_DblClickEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -1927,10 +1853,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -1956,7 +1881,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_KeyDownDelegate = (DVLCEvents_KeyDownEventHandler) Delegate.Combine(helper.m_KeyDownDelegate, value);
@@ -1974,7 +1898,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_KeyDown(DVLCEvents_KeyDownEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2000,10 +1923,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2029,7 +1951,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_KeyPressDelegate = (DVLCEvents_KeyPressEventHandler) Delegate.Combine(helper.m_KeyPressDelegate, value);
@@ -2047,7 +1968,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_KeyPress(DVLCEvents_KeyPressEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2073,10 +1993,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2102,7 +2021,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_KeyUpDelegate = (DVLCEvents_KeyUpEventHandler) Delegate.Combine(helper.m_KeyUpDelegate, value);
@@ -2120,7 +2038,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_KeyUp(DVLCEvents_KeyUpEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2146,10 +2063,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2175,7 +2091,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MouseDownDelegate = (DVLCEvents_MouseDownEventHandler) Delegate.Combine(helper.m_MouseDownDelegate, value);
@@ -2188,12 +2103,10 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		}
 
 		/// <summary>
-		/// num2 holds index + 1, so the while test checks the next index against the count captured
-		/// before the loop.
+		/// The while test checks the next index against the count captured before the loop.
 		/// </summary>
 		public void remove_MouseDown(DVLCEvents_MouseDownEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2219,10 +2132,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2248,7 +2160,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MouseMoveDelegate = (DVLCEvents_MouseMoveEventHandler) Delegate.Combine(helper.m_MouseMoveDelegate, value);
@@ -2266,7 +2177,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MouseMove(DVLCEvents_MouseMoveEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2292,10 +2202,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
@@ -2321,7 +2230,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 					this.Init();
 				}
 				helper = new DVLCEvents_SinkHelper();
-				cookie = 0;
 				this.m_ConnectionPoint.Advise(helper, out cookie);
 				helper.m_dwCookie = cookie;
 				helper.m_MouseUpDelegate = (DVLCEvents_MouseUpEventHandler) Delegate.Combine(helper.m_MouseUpDelegate, value);
@@ -2339,7 +2247,6 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 		/// </summary>
 		public void remove_MouseUp(DVLCEvents_MouseUpEventHandler value)
 		{
-			int num2;
 			Monitor.Enter(this);
 			try
 			{
@@ -2365,10 +2272,9 @@ internal sealed partial class DVLCEvents_EventProvider : DVLCEvents_Event, IDisp
 								this.m_aEventSinkHelpers = null;
 								break;
 							}
-							num2 = index + 1;
-							index = num2;
+							index++;
 						}
-						while (num2 < count);
+						while (index < count);
 					}
 				}
 			}
