@@ -58,11 +58,11 @@ namespace AXVLC
 			}
 		}
 
-		public void MediaPlayerBuffering(int a)
+		public void MediaPlayerBuffering(int cache)
 		{
 			if (this.m_MediaPlayerBufferingDelegate != null)
 			{
-				this.m_MediaPlayerBufferingDelegate(a);
+				this.m_MediaPlayerBufferingDelegate(cache);
 			}
 		}
 
@@ -130,35 +130,35 @@ namespace AXVLC
 			}
 		}
 
-		public void MediaPlayerTimeChanged(int a)
+		public void MediaPlayerTimeChanged(int time)
 		{
 			if (this.m_MediaPlayerTimeChangedDelegate != null)
 			{
-				this.m_MediaPlayerTimeChangedDelegate(a);
+				this.m_MediaPlayerTimeChangedDelegate(time);
 			}
 		}
 
-		public void MediaPlayerPositionChanged(float a)
+		public void MediaPlayerPositionChanged(float position)
 		{
 			if (this.m_MediaPlayerPositionChangedDelegate != null)
 			{
-				this.m_MediaPlayerPositionChangedDelegate(a);
+				this.m_MediaPlayerPositionChangedDelegate(position);
 			}
 		}
 
-		public void MediaPlayerSeekableChanged(bool a)
+		public void MediaPlayerSeekableChanged(bool seekable)
 		{
 			if (this.m_MediaPlayerSeekableChangedDelegate != null)
 			{
-				this.m_MediaPlayerSeekableChangedDelegate(a);
+				this.m_MediaPlayerSeekableChangedDelegate(seekable);
 			}
 		}
 
-		public void MediaPlayerPausableChanged(bool a)
+		public void MediaPlayerPausableChanged(bool pausable)
 		{
 			if (this.m_MediaPlayerPausableChangedDelegate != null)
 			{
-				this.m_MediaPlayerPausableChangedDelegate(a);
+				this.m_MediaPlayerPausableChangedDelegate(pausable);
 			}
 		}
 
@@ -170,35 +170,35 @@ namespace AXVLC
 			}
 		}
 
-		public void MediaPlayerTitleChanged(int a)
+		public void MediaPlayerTitleChanged(int title)
 		{
 			if (this.m_MediaPlayerTitleChangedDelegate != null)
 			{
-				this.m_MediaPlayerTitleChangedDelegate(a);
+				this.m_MediaPlayerTitleChangedDelegate(title);
 			}
 		}
 
-		public void MediaPlayerLengthChanged(int a)
+		public void MediaPlayerLengthChanged(int length)
 		{
 			if (this.m_MediaPlayerLengthChangedDelegate != null)
 			{
-				this.m_MediaPlayerLengthChangedDelegate(a);
+				this.m_MediaPlayerLengthChangedDelegate(length);
 			}
 		}
 
-		public void MediaPlayerChapterChanged(int a)
+		public void MediaPlayerChapterChanged(int chapter)
 		{
 			if (this.m_MediaPlayerChapterChangedDelegate != null)
 			{
-				this.m_MediaPlayerChapterChangedDelegate(a);
+				this.m_MediaPlayerChapterChangedDelegate(chapter);
 			}
 		}
 
-		public void MediaPlayerVout(int a)
+		public void MediaPlayerVout(int count)
 		{
 			if (this.m_MediaPlayerVoutDelegate != null)
 			{
-				this.m_MediaPlayerVoutDelegate(a);
+				this.m_MediaPlayerVoutDelegate(count);
 			}
 		}
 
@@ -218,11 +218,11 @@ namespace AXVLC
 			}
 		}
 
-		public void MediaPlayerAudioVolume(float a)
+		public void MediaPlayerAudioVolume(float volume)
 		{
 			if (this.m_MediaPlayerAudioVolumeDelegate != null)
 			{
-				this.m_MediaPlayerAudioVolumeDelegate(a);
+				this.m_MediaPlayerAudioVolumeDelegate(volume);
 			}
 		}
 
@@ -242,51 +242,51 @@ namespace AXVLC
 			}
 		}
 
-		public void KeyDown(ref short a, short b)
+		public void KeyDown(ref short KeyCode, short Shift)
 		{
 			if (this.m_KeyDownDelegate != null)
 			{
-				this.m_KeyDownDelegate(ref a, b);
+				this.m_KeyDownDelegate(ref KeyCode, Shift);
 			}
 		}
 
-		public void KeyPress(ref short a)
+		public void KeyPress(ref short KeyAscii)
 		{
 			if (this.m_KeyPressDelegate != null)
 			{
-				this.m_KeyPressDelegate(ref a);
+				this.m_KeyPressDelegate(ref KeyAscii);
 			}
 		}
 
-		public void KeyUp(ref short a, short b)
+		public void KeyUp(ref short KeyCode, short Shift)
 		{
 			if (this.m_KeyUpDelegate != null)
 			{
-				this.m_KeyUpDelegate(ref a, b);
+				this.m_KeyUpDelegate(ref KeyCode, Shift);
 			}
 		}
 
-		public void MouseDown(short a, short b, int c, int d)
+		public void MouseDown(short Button, short Shift, int x, int y)
 		{
 			if (this.m_MouseDownDelegate != null)
 			{
-				this.m_MouseDownDelegate(a, b, c, d);
+				this.m_MouseDownDelegate(Button, Shift, x, y);
 			}
 		}
 
-		public void MouseMove(short a, short b, int c, int d)
+		public void MouseMove(short Button, short Shift, int x, int y)
 		{
 			if (this.m_MouseMoveDelegate != null)
 			{
-				this.m_MouseMoveDelegate(a, b, c, d);
+				this.m_MouseMoveDelegate(Button, Shift, x, y);
 			}
 		}
 
-		public void MouseUp(short a, short b, int c, int d)
+		public void MouseUp(short Button, short Shift, int x, int y)
 		{
 			if (this.m_MouseUpDelegate != null)
 			{
-				this.m_MouseUpDelegate(a, b, c, d);
+				this.m_MouseUpDelegate(Button, Shift, x, y);
 			}
 		}
 
